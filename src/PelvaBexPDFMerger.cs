@@ -71,49 +71,58 @@ namespace PDFMerger
             // SetLoading unboxes this Tag as a bool. It is reset before any work, so the file
             // links appear only when this run succeeds.
             btnMerge.Tag = false;
-            if (!String.IsNullOrEmpty(lblPathDisplay.Text))
+            // The work runs outside btnMerge_Click's catch, so its errors are shown here; an
+            // exception left on this thread would end the program.
+            try
             {
-                // A folder that no longer exists shows no message and falls through to re-enabling
-                // the buttons.
-                if (Directory.Exists(lblPathDisplay.Text))
+                if (!String.IsNullOrEmpty(lblPathDisplay.Text))
                 {
-                    // The search includes subfolders and also picks up an All_IN_ONE.pdf from an
-                    // earlier run. MergePDF skips that file.
-                    string[] files = Directory.GetFiles(lblPathDisplay.Text, "*.pdf", SearchOption.AllDirectories);
-                    if (files.Length > 0)
+                    // A folder that no longer exists shows no message and falls through to re-enabling
+                    // the buttons.
+                    if (Directory.Exists(lblPathDisplay.Text))
                     {
-                        // MergePDF reports failure by returning false, not by throwing.
-                        if (Utils.PelvaBexPDFMerger.MergePDF(files, lblPathDisplay.Text))
+                        // The search includes subfolders and also picks up an All_IN_ONE.pdf from an
+                        // earlier run. MergePDF skips that file.
+                        string[] files = Directory.GetFiles(lblPathDisplay.Text, "*.pdf", SearchOption.AllDirectories);
+                        if (files.Length > 0)
                         {
-                            StringBuilder message = new StringBuilder();
-                            message.Append("Successfully merged all PDF(s) files.");
-                            message.Append(Environment.NewLine);
-                            message.Append(Environment.NewLine);                            
-                            message.Append(string.Format("Merged file name is {0}", Utils.PelvaBexPDFMerger.MERGED_FILE_NAME));
-                            message.Append(Environment.NewLine);
-                            message.Append(Environment.NewLine);
-                            message.Append(string.Format("File paht {0}\\{1}", lblPathDisplay.Text,Utils.PelvaBexPDFMerger.MERGED_FILE_NAME));
-                            linkOpenExporer.Tag = lblPathDisplay.Text;
-                            // The path is joined with '/', which Windows accepts. For example,
-                            // "C:\Docs" gives "C:\Docs/All_IN_ONE.pdf".
-                            lblCreatedFilePath.Tag = string.Format("{0}/{1}", lblPathDisplay.Text, Utils.PelvaBexPDFMerger.MERGED_FILE_NAME);
-                            MessageBox.Show(message.ToString(), "PDFMerger");
-                            btnMerge.Tag = true;
+                            // MergePDF reports failure by returning false, not by throwing.
+                            if (Utils.PelvaBexPDFMerger.MergePDF(files, lblPathDisplay.Text))
+                            {
+                                StringBuilder message = new StringBuilder();
+                                message.Append("Successfully merged all PDF(s) files.");
+                                message.Append(Environment.NewLine);
+                                message.Append(Environment.NewLine);                            
+                                message.Append(string.Format("Merged file name is {0}", Utils.PelvaBexPDFMerger.MERGED_FILE_NAME));
+                                message.Append(Environment.NewLine);
+                                message.Append(Environment.NewLine);
+                                message.Append(string.Format("File paht {0}\\{1}", lblPathDisplay.Text,Utils.PelvaBexPDFMerger.MERGED_FILE_NAME));
+                                linkOpenExporer.Tag = lblPathDisplay.Text;
+                                // The path is joined with '/', which Windows accepts. For example,
+                                // "C:\Docs" gives "C:\Docs/All_IN_ONE.pdf".
+                                lblCreatedFilePath.Tag = string.Format("{0}/{1}", lblPathDisplay.Text, Utils.PelvaBexPDFMerger.MERGED_FILE_NAME);
+                                MessageBox.Show(message.ToString(), "PDFMerger");
+                                btnMerge.Tag = true;
+                            }
+                            else
+                            {
+                                MessageBox.Show("Failed to mearge.", "PDFMerger");
+                            }
                         }
                         else
                         {
-                            MessageBox.Show("Failed to mearge.", "PDFMerger");
+                            MessageBox.Show("No PDF(s) files found to merge.", "PDFMerger");
                         }
                     }
-                    else
-                    {
-                        MessageBox.Show("No PDF(s) files found to merge.", "PDFMerger");
-                    }
+                }
+                else
+                {
+                    MessageBox.Show("Select or map folder to merge files. Click on [...]", "PDFMerger");
                 }
             }
-            else
+            catch (Exception ex)
             {
-                MessageBox.Show("Select or map folder to merge files. Click on [...]", "PDFMerger");
+                DisplayError(ex);
             }
             SetLoading(false);
         }
