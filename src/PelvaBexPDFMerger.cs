@@ -280,6 +280,7 @@ namespace PDFMerger.Utils
         public static bool MergePDF(string[] files, string outputPdfPath)
         {
             bool isMerged = false;
+            FileStream output = null;
             try
             {
                 // For example, "C:\Docs" becomes "C:\Docs/All_IN_ONE.pdf".
@@ -291,7 +292,7 @@ namespace PDFMerger.Utils
                 }
                 PdfReader reader;
                 Document document = new Document();
-                PdfCopy copy = new PdfCopy(document, new FileStream(outputPdfPath, FileMode.Create));
+                PdfCopy copy = new PdfCopy(document, output = new FileStream(outputPdfPath, FileMode.Create));
                 document.Open();
                 PdfImportedPage importedPage;
                 // Directory.GetFiles does not guarantee any order, and pages follow the array
@@ -317,7 +318,7 @@ namespace PDFMerger.Utils
                 copy.Flush();
                 copy.Close();
                 document.Close();
-                // Reached only when every input was copied and the output was closed without an
+                // Reached only when every input was copied and the copy was closed without an
                 // exception.
                 isMerged = true;
             }
@@ -325,6 +326,15 @@ namespace PDFMerger.Utils
             {
                 // The caller only sees false; the message goes to debug output.
                 Debug.WriteLine(ex.Message);
+            }
+            finally
+            {
+                // copy.Close() leaves the output stream open, and a failure skips it, so the file
+                // is freed here for the next run and for the reader.
+                if (output != null)
+                {
+                    output.Close();
+                }
             }
             return isMerged;
         }

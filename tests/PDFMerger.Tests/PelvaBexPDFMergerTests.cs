@@ -29,6 +29,8 @@ namespace PDFMerger.Tests
 
             Assert.True(PelvaBexPDFMerger.MergePDF(files, folder));
             Assert.Equal(3, TestPdf.PageCount(Path.Combine(folder, PelvaBexPDFMerger.MERGED_FILE_NAME)));
+            // The output is no longer held open, so a viewer or the next merge can have it.
+            File.Open(Path.Combine(folder, PelvaBexPDFMerger.MERGED_FILE_NAME), FileMode.Open, FileAccess.ReadWrite, FileShare.None).Close();
         }
 
         [Fact]
