@@ -25,6 +25,7 @@ namespace PDFMerger.Utils
                     line = System.Text.Encoding.UTF8.GetString(Encoding.UTF8.GetBytes(lines[i]));
                 }
             }
+            pdfReader.Close();
         }
     }
 }
